@@ -1,6 +1,5 @@
-// Stand-in for the Silverlight types this library builds on; Silverlight cannot run here.
+// Stand-in for Silverlight, which cannot run here.
 using System.Collections;
-using System.Collections.Generic;
 
 namespace System.Windows
 {
@@ -14,11 +13,11 @@ namespace System.Windows
 
     public class DependencyObject
     {
-        Dictionary<DependencyProperty, object> values = new Dictionary<DependencyProperty, object>();
+        Hashtable values = new Hashtable();
 
         public object GetValue(DependencyProperty property)
         {
-            return values.GetValueOrDefault(property);
+            return values[property];
         }
 
         public void SetValue(DependencyProperty property, object value)
@@ -32,14 +31,12 @@ namespace System.Windows.Controls
 {
     public class DataPager : DependencyObject
     {
-        int pageIndex;
-
         public event EventHandler<EventArgs> PageIndexChanged;
 
         public int PageIndex
         {
-            get { return pageIndex; }
-            set { pageIndex = value; PageIndexChanged(this, EventArgs.Empty); }
+            get;
+            set { field = value; PageIndexChanged(this, EventArgs.Empty); }
         }
 
         public int PageSize { get; set; }
@@ -50,26 +47,19 @@ namespace System.Windows.Controls
 
 namespace System.Windows.Data
 {
-    public class PagedCollectionView : IEnumerable
+    public class PagedCollectionView : ArrayList
     {
-        List<object> items = new List<object>();
-
         public PagedCollectionView(IEnumerable source)
         {
             foreach (object item in source)
             {
-                items.Add(item);
+                Add(item);
             }
         }
 
         public int ItemCount
         {
-            get { return items.Count; }
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return items.GetEnumerator();
+            get { return Count; }
         }
     }
 }
