@@ -43,7 +43,7 @@ namespace AdvancedDataPager
             int startRow = (itemCount > 0) ? (endRow - pageSize +1) : 0;
             int check = (pageIndex * pageSize) - itemCount;
 
-            if (itemCount > 0) startRow = (check == pageSize - 1) ? endRow : (((pageIndex - 1) * pageSize)) + 1;
+            if (itemCount > 0) startRow = (check == pageSize - 1) ? endRow : ((pageIndex - 1) * pageSize) + 1;
       
             DisplayRecordsText = string.Format("Displaying record(s) {0:0}-{1:0} of {2:0}", startRow, endRow, itemCount);
         }
